@@ -1,0 +1,7 @@
+namespace ARSS
+{
+    namespace Components
+    {
+        public delegate void ARUpdateHandler(object sender, System.EventArgs e);
+    }
+}

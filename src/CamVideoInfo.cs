@@ -1,0 +1,6 @@
+namespace Coordinator
+{
+    public class CamVideoInfo
+    {
+    }
+}
